@@ -13,7 +13,7 @@ namespace TrainingBranding.Features.Feature_TrainingBranding
             SPSite site = properties.Feature.Parent as SPSite;
             SPWeb rootWeb = site.RootWeb;
 
-            // 1. Replace the master page with a custom one                
+            // Replace the master page with a custom one                
             Uri uri = new Uri(rootWeb.Url + "/_catalogs/masterpage/globomantics.master");
             // AbsolutePath drops scheme and host, so MasterUrl gets a server-relative path such as
             // /sites/x/_catalogs/masterpage/globomantics.master, which keeps working when the site
@@ -30,7 +30,7 @@ namespace TrainingBranding.Features.Feature_TrainingBranding
             SPSite site = properties.Feature.Parent as SPSite;
             SPWeb rootWeb = site.RootWeb;
 
-            // 2. Revert to the default master page            
+            // Revert to the default master page            
             Uri uri = new Uri(rootWeb.Url + "/_catalogs/masterpage/v4.master");
             rootWeb.MasterUrl = uri.AbsolutePath;
             rootWeb.Update();
